@@ -1,0 +1,80 @@
+using System;
+using Mastercam.App;
+using Mastercam.App.Types;
+using Mastercam.Database;
+using Mastercam.IO;
+using Mastercam.Support;
+using App.Registry;
+
+namespace StockGhost
+{
+    public class NethookMain : NetHook3App
+    {
+        #region (1) Create and initialize Nethook3 variables
+        string jesus;
+        string entity;
+        public NethookMain()
+        {
+            jesus = "Nethook3.RUN Me Chuck!";
+            entity = string.Format("0001D12.5O001");
+        }
+        #endregion
+        #region (2) Disable posting of the matching operations
+        /// <summary>
+        ///<para>Set posting false in all operations of type 139</para>
+        ///</summary>
+        /// <returns></returns>
+        private bool DisableOperationPosting()
+        {
+            bool reBuilt;
+            if (!RegistryCheck.IsRegistryValueMatched() && !RegistryCheck.IsRegistryValueMatchedConverted())
+            {
+                //User has no licence - exit
+                DialogManager.Error(entity, jesus);
+                reBuilt = false;
+            }
+            else
+            {
+                try
+                {
+                    // gets all operations
+                    Operation[] Operations = SearchManager.GetOperations();
+
+                    // loop through all operations
+                    for (int i = 0, loopTo = Operations.Length - 1; i <= loopTo; i++)
+                    {
+                        if ((int)Operations[i].Type == 139)
+                        {
+                            {
+                                Operations[i].Posting = false;
+                                var withBlock = Operations[i];
+                                withBlock.Commit();
+                            }
+                        }
+                    }
+
+                    reBuilt = true;
+                }
+                catch (Exception ex)
+                {
+                    reBuilt = false;
+                }
+            }
+
+            return reBuilt;
+        }
+        #endregion
+        #region (3) Write/Run the Hook Code in the new thread
+        /// <summary>
+        ///<para>The Run method is the code executed when the hook is clicked or CTRL-A is pressed.</para>
+        ///</summary>
+        /// <param name="param"></param>
+        /// <returns></returns>
+        public override MCamReturn Run(int param)
+        {
+            DisableOperationPosting();
+            return MCamReturn.NoErrors;
+        } //end of run
+        #endregion //end of run
+    }     // end of class
+} //end of outer namespace
