@@ -6,6 +6,7 @@ using Mastercam.App.Types;
 using Mastercam.Database;
 using Mastercam.Support;
 using StockGhost;
+using StockGhost.My.Resources;
 using Xunit;
 
 public class NethookTests
@@ -39,5 +40,15 @@ public class NethookTests
     {
         Assert.False(RegistryCheck.IsRegistryValueMatched());
         Assert.False(RegistryCheck.IsRegistryValueMatchedConverted());
+    }
+
+    [Fact]
+    public void IconsAndTooltipLoadFromTheEmbeddedResources()
+    {
+        Assert.Equal(16, Nethook.Run16.Width);
+        Assert.Equal(16, Nethook.Run16.Height);
+        Assert.Equal(24, Nethook.Run24.Width);
+        Assert.Equal(24, Nethook.Run24.Height);
+        Assert.Equal("Turn posting off for every operation of type 139", Nethook.RunTip);
     }
 }
