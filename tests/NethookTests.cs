@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Linq;
 using App.Registry;
 using Mastercam.App.Types;
 using Mastercam.Database;
