@@ -56,23 +56,17 @@ namespace Mastercam.Database
         /// <summary>Writes this operation's changes into the database; a new operation is added to it.</summary>
         public void Commit()
         {
-            lock (database)
+            if (id < 0)
             {
-                if (id < 0)
-                {
-                    id = database.Count;
-                    database.Add(null);
-                }
-                database[id] = (Operation)MemberwiseClone();
+                id = database.Count;
+                database.Add(null);
             }
+            database[id] = (Operation)MemberwiseClone();
         }
 
         internal static Operation[] CopiesOfDatabase()
         {
-            lock (database)
-            {
-                return database.ConvertAll(o => (Operation)o.MemberwiseClone()).ToArray();
-            }
+            return database.ConvertAll(o => (Operation)o.MemberwiseClone()).ToArray();
         }
     }
 }
