@@ -57,6 +57,7 @@ namespace StockGhost
                 }
                 catch (Exception ex)
                 {
+                    DialogManager.Error(ex.Message, jesus);
                     reBuilt = false;
                 }
             }
