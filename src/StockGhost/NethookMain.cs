@@ -11,12 +11,12 @@ namespace StockGhost
     public class NethookMain : NetHook3App
     {
         #region (1) Create and initialize Nethook3 variables
-        string jesus;
-        string entity;
+        string dialogTitle;
+        string noLicenceMessage;
         public NethookMain()
         {
-            jesus = "Nethook3.RUN Me Chuck!";
-            entity = string.Format("0001D12.5O001");
+            dialogTitle = "Nethook3.RUN Me Chuck!";
+            noLicenceMessage = string.Format("0001D12.5O001");
         }
         #endregion
         #region (2) Disable posting of the matching operations
@@ -26,12 +26,12 @@ namespace StockGhost
         /// <returns></returns>
         private bool DisableOperationPosting()
         {
-            bool reBuilt;
+            bool succeeded;
             if (!RegistryCheck.IsRegistryValueMatched() && !RegistryCheck.IsRegistryValueMatchedConverted())
             {
                 //User has no licence - exit
-                DialogManager.Error(entity, jesus);
-                reBuilt = false;
+                DialogManager.Error(noLicenceMessage, dialogTitle);
+                succeeded = false;
             }
             else
             {
@@ -53,16 +53,16 @@ namespace StockGhost
                         }
                     }
 
-                    reBuilt = true;
+                    succeeded = true;
                 }
                 catch (Exception ex)
                 {
-                    DialogManager.Error(ex.Message, jesus);
-                    reBuilt = false;
+                    DialogManager.Error(ex.Message, dialogTitle);
+                    succeeded = false;
                 }
             }
 
-            return reBuilt;
+            return succeeded;
         }
         #endregion
         #region (3) Write/Run the Hook Code in the new thread
