@@ -16,7 +16,7 @@ namespace StockGhost
         public NethookMain()
         {
             dialogTitle = "Nethook3.RUN Me Chuck!";
-            noLicenceMessage = string.Format("0001D12.5O001");
+            noLicenceMessage = "0001D12.5O001";
         }
         #endregion
         #region (2) Disable posting of the matching operations
@@ -41,15 +41,12 @@ namespace StockGhost
                     Operation[] Operations = SearchManager.GetOperations();
 
                     // loop through all operations
-                    for (int i = 0, loopTo = Operations.Length - 1; i <= loopTo; i++)
+                    for (int i = 0; i < Operations.Length; i++)
                     {
                         if ((int)Operations[i].Type == 139)
                         {
-                            {
-                                Operations[i].Posting = false;
-                                var withBlock = Operations[i];
-                                withBlock.Commit();
-                            }
+                            Operations[i].Posting = false;
+                            Operations[i].Commit();
                         }
                     }
 
