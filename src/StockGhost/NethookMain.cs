@@ -10,7 +10,7 @@ namespace StockGhost
 {
     public class NethookMain : NetHook3App
     {
-        #region (1) Create and initialize Nethook3 variables
+        #region Create and initialize Nethook3 variables
         string dialogTitle;
         string noLicenceMessage;
         public NethookMain()
@@ -19,7 +19,7 @@ namespace StockGhost
             noLicenceMessage = "0001D12.5O001";
         }
         #endregion
-        #region (2) Disable posting of the matching operations
+        #region Disable posting of the matching operations
         /// <summary>
         ///<para>Set posting false in all operations of type 139</para>
         ///</summary>
@@ -62,7 +62,7 @@ namespace StockGhost
             return succeeded;
         }
         #endregion
-        #region (3) Write/Run the Hook Code in the new thread
+        #region Write/Run the Hook Code in the new thread
         /// <summary>
         ///<para>The Run method is the code executed when the hook is clicked or CTRL-A is pressed.</para>
         ///</summary>
